@@ -1,4 +1,4 @@
-namespace BRITETO.Printer
+namespace RestorePrinter
 {
     using System.Runtime.Versioning;
 
