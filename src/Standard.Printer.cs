@@ -306,12 +306,13 @@ namespace BRITETO.Printer
 
         /// <summary>
         /// This one static field is written both by the file check and by the DEBUG branch of
-        /// SupportPrinterList. The last writer wins.
+        /// SupportPrinterList. A list read from the file is returned before the switch.
         /// </summary>
         private static string[] DemoSupportPrinterList = null;
         /// <summary>  OEM通用列表   </summary>
         internal static string[] SupportPrinterList{
-            // The getter does file-system work and the switch on every read, and it returns the
+            // The getter does file-system work on every read, and the switch unless the file's list
+            // is returned. It returns the
             // stored array itself. Arrays are reference types, so a caller that writes into an
             // element changes the shared list for everyone. readonly only stops the field from
             // being reassigned, not the elements from being changed.
@@ -351,6 +352,7 @@ namespace BRITETO.Printer
                             {
                                 DemoSupportPrinterList[i] = list[i];
                             }
+                            return DemoSupportPrinterList;
                         }
                     }
                 }
